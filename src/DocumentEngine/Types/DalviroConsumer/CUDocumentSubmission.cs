@@ -15,8 +15,6 @@ using CMS.Helpers;
 using CMS.DataEngine;
 using CMS.DocumentEngine.Types.DalviroConsumer;
 using CMS.DocumentEngine;
-using CMS.DocumentEngine.Internal;
-using CMS.Localization;
 
 [assembly: RegisterDocumentType(CUDocumentSubmission.CLASS_NAME, typeof(CUDocumentSubmission))]
 

@@ -14,8 +14,6 @@ using CMS.Helpers;
 using CMS.DataEngine;
 using CMS.DocumentEngine.Types.DalviroConsumer;
 using CMS.DocumentEngine;
-using CMS.DocumentEngine.Internal;
-using CMS.Localization;
 
 [assembly: RegisterDocumentType(CardsList.CLASS_NAME, typeof(CardsList))]
 

@@ -3,7 +3,6 @@ using System;
 using CMS.Helpers;
 using CMS.DocumentEngine;
 using CMS.DocumentEngine.Types.DalviroConsumer;
-using CMS.SiteProvider;
 
 namespace CMS.DocumentEngine.Types.DalviroConsumer
 {
