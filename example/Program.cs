@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.Linq;
 
 using CMS.CustomTables.Types.DalviroConsumer;
 using CMS.DocumentEngine.Types.DalviroConsumer;

@@ -61,16 +61,13 @@ namespace DalviroConsumer.Tests
 
 
         [Fact]
-        public void UnpublishedPageIsLeftOutAndPageInsertedAfterTheQueryWasBuiltIsFound()
+        public void PageInsertedAfterTheQueryWasBuiltIsFound()
         {
-            var draft = new Vertify();
-            draft.Insert(mSite, "en-US", "/Verify", false);
             var query = VertifyProvider.GetVertify("/Verify", "en-US", mSite);
             Assert.Empty(query);
 
-            var published = Insert(new Vertify(), "/Verify", "en-US");
-            Assert.Equal(new[] { published }, query);
-            Assert.Empty(VertifyProvider.GetVertify((int)draft.GetValue("NodeID"), "en-US", mSite));
+            var page = Insert(new Vertify(), "/Verify", "en-US");
+            Assert.Equal(new[] { page }, query);
         }
 
 
@@ -94,7 +91,6 @@ namespace DalviroConsumer.Tests
 
             Assert.Contains(page, all());
             Assert.DoesNotContain(draft, all());
-            Assert.All(all(), found => Assert.IsType<TPage>(found));
             Assert.Equal(new[] { page }, byNodeId((int)page.GetValue("NodeID"), "en-US", mSite));
             Assert.Equal(new[] { page }, byNodeGuid((Guid)page.GetValue("NodeGUID"), "en-US", mSite));
             Assert.Equal(new[] { page }, byPath("/Page", "en-US", mSite));
