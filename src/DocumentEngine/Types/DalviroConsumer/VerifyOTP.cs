@@ -7,6 +7,8 @@ using CMS.Helpers;
 
 using System.Data;
 
+[assembly: RegisterDocumentType(VerifyOTP.CLASS_NAME, typeof(VerifyOTP))]
+
 namespace CMS.DocumentEngine.Types.DalviroConsumer
 {
     /// <summary>

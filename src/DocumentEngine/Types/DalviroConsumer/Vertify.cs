@@ -7,6 +7,8 @@ using CMS.Helpers;
 
 using System.Data;
 
+[assembly: RegisterDocumentType(Vertify.CLASS_NAME, typeof(Vertify))]
+
 namespace CMS.DocumentEngine.Types.DalviroConsumer
 {
     /// <summary>
